@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace BriviVel.ClassLib.WordSets
+{
+    public partial class TaiwanHighSchool
+    {
+        IDictionary<string, WordInfo> words;
+
+        /// <summary>
+        /// Reports whether the word is listed, without throwing for unlisted words.
+        /// </summary>
+        public bool ContainsWord(string word)
+        {
+            return words.ContainsKey(word);
+        }
+
+        /// <summary>
+        /// Throws KeyNotFoundException for an unlisted word; call ContainsWord first.
+        /// </summary>
+        public WordInfo this[string word] => words[word];
+    }
+}
