@@ -6564,7 +6564,7 @@ zoom 5 Content
 ";
         }
 
-        private IDictionary<string, WordInfo> words = new Dictionary<string, WordInfo>();
+        internal IDictionary<string, WordInfo> words = new Dictionary<string, WordInfo>();
 
         private Taiwan2002HighSchool7000()
         {

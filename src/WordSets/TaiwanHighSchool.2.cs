@@ -8,8 +8,8 @@ namespace BriviVel.ClassLib.WordSets
     public partial class TaiwanHighSchool
     {
         /// <summary>
-        /// A single shared instance; the class is partial, so its word data is defined in another
-        /// part of the same class.
+        /// A single shared instance; its words are filled from the entries that
+        /// <see cref="Taiwan2002HighSchool7000"/> parses.
         /// </summary>
         public static readonly TaiwanHighSchool Instance = new TaiwanHighSchool();
 

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace BriviVel.ClassLib.WordSets
 {
     public partial class TaiwanHighSchool
     {
-        IDictionary<string, WordInfo> words;
+        IDictionary<string, WordInfo> words = Taiwan2002HighSchool7000.Instance.words.ToDictionary(
+            q => q.Key, q => new WordInfo(q.Value.Level, (WordInfo.WordCategory)q.Value.Category));
 
         /// <summary>
         /// Reports whether the word is listed, without throwing for unlisted words.
