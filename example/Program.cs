@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using BriviVel.ClassLib;
 
 namespace BriviVel.ClassLib.Example
 {
