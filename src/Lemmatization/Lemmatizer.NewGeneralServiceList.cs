@@ -7,7 +7,9 @@ namespace BriviVel.ClassLib.Lemmatization
         /// <see cref="WordSets.NewGeneralServiceList"/>, in the same order. The forms come from
         /// WordNet: the parts of speech each headword has there, the irregular forms of its
         /// exception lists (such as "went", "children" and "better"), and the regular inflections
-        /// of each part of speech (noun plural; verb -s, -ed and -ing).
+        /// of each part of speech (noun plural; verb -s, -ed and -ing). Where a word has an
+        /// irregular form, its regular one stands beside it if an English word list holds it
+        /// ("proven" and "proved"); a regular form that no such list holds ("cuted") is left out.
         /// </summary>
         private static class NewGeneralServiceList
         {
@@ -62,7 +64,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("add", new[] { "adds", "added", "adding" });
                 lemmatizer.AddWordLemmaMapping("addition", new[] { "additions" });
                 lemmatizer.AddWordLemmaMapping("additional", new string[0]);
-                lemmatizer.AddWordLemmaMapping("address", new[] { "addresses", "addrest", "addressing" });
+                lemmatizer.AddWordLemmaMapping("address", new[] { "addresses", "addrest", "addressed", "addressing" });
                 lemmatizer.AddWordLemmaMapping("adequate", new string[0]);
                 lemmatizer.AddWordLemmaMapping("adjust", new[] { "adjusts", "adjusted", "adjusting" });
                 lemmatizer.AddWordLemmaMapping("adjustment", new[] { "adjustments" });
@@ -101,7 +103,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("aid", new[] { "aids", "aided", "aiding" });
                 lemmatizer.AddWordLemmaMapping("aim", new[] { "aims", "aimed", "aiming" });
                 lemmatizer.AddWordLemmaMapping("air", new[] { "airs", "aired", "airing" });
-                lemmatizer.AddWordLemmaMapping("aircraft", new[] { "aircrafts" });
+                lemmatizer.AddWordLemmaMapping("aircraft", new string[0]);
                 lemmatizer.AddWordLemmaMapping("airline", new[] { "airlines" });
                 lemmatizer.AddWordLemmaMapping("alarm", new[] { "alarms", "alarmed", "alarming" });
                 lemmatizer.AddWordLemmaMapping("album", new[] { "albums" });
@@ -274,13 +276,13 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("belt", new[] { "belts", "belted", "belting" });
                 lemmatizer.AddWordLemmaMapping("bend", new[] { "bends", "bent", "bending" });
                 lemmatizer.AddWordLemmaMapping("beneath", new string[0]);
-                lemmatizer.AddWordLemmaMapping("benefit", new[] { "benefits", "benefitted", "benefitting" });
+                lemmatizer.AddWordLemmaMapping("benefit", new[] { "benefits", "benefitted", "benefited", "benefitting", "benefiting" });
                 lemmatizer.AddWordLemmaMapping("beside", new string[0]);
                 lemmatizer.AddWordLemmaMapping("besides", new string[0]);
                 lemmatizer.AddWordLemmaMapping("bet", new[] { "bets", "betted", "betting" });
                 lemmatizer.AddWordLemmaMapping("between", new string[0]);
                 lemmatizer.AddWordLemmaMapping("beyond", new string[0]);
-                lemmatizer.AddWordLemmaMapping("bias", new[] { "biases", "biassed", "biassing" });
+                lemmatizer.AddWordLemmaMapping("bias", new[] { "biases", "biassed", "biased", "biassing", "biasing" });
                 lemmatizer.AddWordLemmaMapping("bid", new[] { "bids", "bade", "bidden", "bidding" });
                 lemmatizer.AddWordLemmaMapping("big", new[] { "bigger", "biggest" });
                 lemmatizer.AddWordLemmaMapping("bike", new[] { "bikes", "biked", "biking" });
@@ -294,7 +296,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("bite", new[] { "bites", "bitten", "biting" });
                 lemmatizer.AddWordLemmaMapping("black", new[] { "blacks", "blacked", "blacking" });
                 lemmatizer.AddWordLemmaMapping("blame", new[] { "blames", "blamed", "blaming" });
-                lemmatizer.AddWordLemmaMapping("bless", new[] { "blesses", "blest", "blessing" });
+                lemmatizer.AddWordLemmaMapping("bless", new[] { "blesses", "blest", "blessed", "blessing" });
                 lemmatizer.AddWordLemmaMapping("blind", new[] { "blinds", "blinded", "blinding" });
                 lemmatizer.AddWordLemmaMapping("block", new[] { "blocks", "blocked", "blocking" });
                 lemmatizer.AddWordLemmaMapping("blood", new[] { "bloods", "blooded", "blooding" });
@@ -341,14 +343,14 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("bring", new[] { "brings", "brought", "bringing" });
                 lemmatizer.AddWordLemmaMapping("broad", new string[0]);
                 lemmatizer.AddWordLemmaMapping("broadcast", new[] { "broadcasts", "broadcasted", "broadcasting" });
-                lemmatizer.AddWordLemmaMapping("brother", new[] { "brethren" });
+                lemmatizer.AddWordLemmaMapping("brother", new[] { "brothers", "brethren" });
                 lemmatizer.AddWordLemmaMapping("brown", new[] { "browns", "browned", "browning" });
                 lemmatizer.AddWordLemmaMapping("brush", new[] { "brushes", "brushed", "brushing" });
                 lemmatizer.AddWordLemmaMapping("budget", new[] { "budgets", "budgeted", "budgeting" });
                 lemmatizer.AddWordLemmaMapping("build", new[] { "builds", "built", "building" });
                 lemmatizer.AddWordLemmaMapping("bunch", new[] { "bunches", "bunched", "bunching" });
                 lemmatizer.AddWordLemmaMapping("burden", new[] { "burdens", "burdened", "burdening" });
-                lemmatizer.AddWordLemmaMapping("burn", new[] { "burns", "burnt", "burning" });
+                lemmatizer.AddWordLemmaMapping("burn", new[] { "burns", "burnt", "burned", "burning" });
                 lemmatizer.AddWordLemmaMapping("burst", new[] { "bursts", "bursted", "bursting" });
                 lemmatizer.AddWordLemmaMapping("bury", new[] { "buries", "buried", "burying" });
                 lemmatizer.AddWordLemmaMapping("bus", new[] { "busses", "buses", "bused", "busing" });
@@ -365,7 +367,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("calculate", new[] { "calculates", "calculated", "calculating" });
                 lemmatizer.AddWordLemmaMapping("call", new[] { "calls", "called", "calling" });
                 lemmatizer.AddWordLemmaMapping("calm", new[] { "calms", "calmed", "calming" });
-                lemmatizer.AddWordLemmaMapping("camera", new[] { "camerae" });
+                lemmatizer.AddWordLemmaMapping("camera", new[] { "cameras", "camerae" });
                 lemmatizer.AddWordLemmaMapping("camp", new[] { "camps", "camped", "camping" });
                 lemmatizer.AddWordLemmaMapping("campaign", new[] { "campaigns", "campaigned", "campaigning" });
                 lemmatizer.AddWordLemmaMapping("can", new[] { "cans", "canned", "canning" });
@@ -619,7 +621,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("crime", new[] { "crimes" });
                 lemmatizer.AddWordLemmaMapping("criminal", new[] { "criminals" });
                 lemmatizer.AddWordLemmaMapping("crisis", new[] { "crises" });
-                lemmatizer.AddWordLemmaMapping("criterion", new[] { "criteria" });
+                lemmatizer.AddWordLemmaMapping("criterion", new[] { "criterions", "criteria" });
                 lemmatizer.AddWordLemmaMapping("critic", new[] { "critics" });
                 lemmatizer.AddWordLemmaMapping("critical", new string[0]);
                 lemmatizer.AddWordLemmaMapping("criticism", new[] { "criticisms" });
@@ -640,7 +642,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("curve", new[] { "curves", "curved", "curving" });
                 lemmatizer.AddWordLemmaMapping("custom", new[] { "customs" });
                 lemmatizer.AddWordLemmaMapping("customer", new[] { "customers" });
-                lemmatizer.AddWordLemmaMapping("cut", new[] { "cuts", "cuted", "cutting" });
+                lemmatizer.AddWordLemmaMapping("cut", new[] { "cuts", "cutting" });
                 lemmatizer.AddWordLemmaMapping("cycle", new[] { "cycles", "cycled", "cycling" });
 
                 lemmatizer.AddWordLemmaMapping("dad", new[] { "dads" });
@@ -785,7 +787,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("dramatic", new string[0]);
                 lemmatizer.AddWordLemmaMapping("dramatically", new string[0]);
                 lemmatizer.AddWordLemmaMapping("draw", new[] { "draws", "drawn", "drew", "drawing" });
-                lemmatizer.AddWordLemmaMapping("dream", new[] { "dreams", "dreamt", "dreaming" });
+                lemmatizer.AddWordLemmaMapping("dream", new[] { "dreams", "dreamt", "dreamed", "dreaming" });
                 lemmatizer.AddWordLemmaMapping("dress", new[] { "dresses", "dressed", "dressing" });
                 lemmatizer.AddWordLemmaMapping("drink", new[] { "drinks", "drank", "drunk", "drinking" });
                 lemmatizer.AddWordLemmaMapping("drive", new[] { "drives", "driven", "drove", "driving" });
@@ -1041,7 +1043,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("floor", new[] { "floors", "floored", "flooring" });
                 lemmatizer.AddWordLemmaMapping("flow", new[] { "flows", "flowed", "flowing" });
                 lemmatizer.AddWordLemmaMapping("flower", new[] { "flowers", "flowered", "flowering" });
-                lemmatizer.AddWordLemmaMapping("fly", new[] { "flies", "flew", "flown", "flying" });
+                lemmatizer.AddWordLemmaMapping("fly", new[] { "flies", "flew", "flown", "flied", "flying" });
                 lemmatizer.AddWordLemmaMapping("focus", new[] { "foci", "focuses", "focused", "focusing" });
                 lemmatizer.AddWordLemmaMapping("fold", new[] { "folds", "folded", "folding" });
                 lemmatizer.AddWordLemmaMapping("folk", new[] { "folks" });
@@ -1062,7 +1064,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("format", new[] { "formats", "formatted", "formatting" });
                 lemmatizer.AddWordLemmaMapping("formation", new[] { "formations" });
                 lemmatizer.AddWordLemmaMapping("former", new string[0]);
-                lemmatizer.AddWordLemmaMapping("formula", new[] { "formulae" });
+                lemmatizer.AddWordLemmaMapping("formula", new[] { "formulas", "formulae" });
                 lemmatizer.AddWordLemmaMapping("forth", new string[0]);
                 lemmatizer.AddWordLemmaMapping("fortunate", new string[0]);
                 lemmatizer.AddWordLemmaMapping("fortune", new[] { "fortunes" });
@@ -1106,7 +1108,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("game", new[] { "games", "gamed", "gaming" });
                 lemmatizer.AddWordLemmaMapping("gap", new[] { "gaps", "gapped", "gapping" });
                 lemmatizer.AddWordLemmaMapping("garden", new[] { "gardens", "gardened", "gardening" });
-                lemmatizer.AddWordLemmaMapping("gas", new[] { "gasses", "gassed", "gassing" });
+                lemmatizer.AddWordLemmaMapping("gas", new[] { "gasses", "gases", "gassed", "gassing" });
                 lemmatizer.AddWordLemmaMapping("gate", new[] { "gates", "gated", "gating" });
                 lemmatizer.AddWordLemmaMapping("gather", new[] { "gathers", "gathered", "gathering" });
                 lemmatizer.AddWordLemmaMapping("gay", new string[0]);
@@ -1114,7 +1116,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("gear", new[] { "gears", "geared", "gearing" });
                 lemmatizer.AddWordLemmaMapping("gender", new[] { "genders" });
                 lemmatizer.AddWordLemmaMapping("gene", new[] { "genes" });
-                lemmatizer.AddWordLemmaMapping("general", new[] { "generals", "generaled", "generaling" });
+                lemmatizer.AddWordLemmaMapping("general", new[] { "generals", "generaled" });
                 lemmatizer.AddWordLemmaMapping("generally", new string[0]);
                 lemmatizer.AddWordLemmaMapping("generate", new[] { "generates", "generated", "generating" });
                 lemmatizer.AddWordLemmaMapping("generation", new[] { "generations" });
@@ -1181,7 +1183,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("hall", new[] { "halls" });
                 lemmatizer.AddWordLemmaMapping("hand", new[] { "hands", "handed", "handing" });
                 lemmatizer.AddWordLemmaMapping("handle", new[] { "handles", "handled", "handling" });
-                lemmatizer.AddWordLemmaMapping("hang", new[] { "hangs", "hung", "hanging" });
+                lemmatizer.AddWordLemmaMapping("hang", new[] { "hangs", "hung", "hanged", "hanging" });
                 lemmatizer.AddWordLemmaMapping("happen", new[] { "happens", "happened", "happening" });
                 lemmatizer.AddWordLemmaMapping("happiness", new[] { "happinesses" });
                 lemmatizer.AddWordLemmaMapping("happy", new[] { "happier", "happiest" });
@@ -1191,7 +1193,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("harm", new[] { "harms", "harmed", "harming" });
                 lemmatizer.AddWordLemmaMapping("hat", new[] { "hats", "hatted", "hatting" });
                 lemmatizer.AddWordLemmaMapping("hate", new[] { "hates", "hated", "hating" });
-                lemmatizer.AddWordLemmaMapping("have", new[] { "has", "had", "having" });
+                lemmatizer.AddWordLemmaMapping("have", new[] { "has", "haves", "had", "having" });
                 lemmatizer.AddWordLemmaMapping("he", new string[0]);
                 lemmatizer.AddWordLemmaMapping("head", new[] { "heads", "headed", "heading" });
                 lemmatizer.AddWordLemmaMapping("health", new[] { "healths" });
@@ -1208,11 +1210,11 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("helpful", new string[0]);
                 lemmatizer.AddWordLemmaMapping("hence", new string[0]);
                 lemmatizer.AddWordLemmaMapping("here", new[] { "heres" });
-                lemmatizer.AddWordLemmaMapping("hero", new[] { "heroes" });
+                lemmatizer.AddWordLemmaMapping("hero", new[] { "heroes", "heros" });
                 lemmatizer.AddWordLemmaMapping("herself", new string[0]);
                 lemmatizer.AddWordLemmaMapping("hesitate", new[] { "hesitates", "hesitated", "hesitating" });
                 lemmatizer.AddWordLemmaMapping("hi", new[] { "his" });
-                lemmatizer.AddWordLemmaMapping("hide", new[] { "hides", "hid", "hidden", "hiding" });
+                lemmatizer.AddWordLemmaMapping("hide", new[] { "hides", "hid", "hidden", "hided", "hiding" });
                 lemmatizer.AddWordLemmaMapping("high", new[] { "highs" });
                 lemmatizer.AddWordLemmaMapping("highlight", new[] { "highlights", "highlighted", "highlighting" });
                 lemmatizer.AddWordLemmaMapping("highly", new string[0]);
@@ -1224,7 +1226,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("historic", new string[0]);
                 lemmatizer.AddWordLemmaMapping("historical", new string[0]);
                 lemmatizer.AddWordLemmaMapping("history", new[] { "histories" });
-                lemmatizer.AddWordLemmaMapping("hit", new[] { "hits", "hited", "hitting" });
+                lemmatizer.AddWordLemmaMapping("hit", new[] { "hits", "hitting" });
                 lemmatizer.AddWordLemmaMapping("hold", new[] { "holds", "held", "holding" });
                 lemmatizer.AddWordLemmaMapping("holder", new[] { "holders" });
                 lemmatizer.AddWordLemmaMapping("hole", new[] { "holes", "holed", "holing" });
@@ -1252,7 +1254,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("hunger", new[] { "hungers", "hungered", "hungering" });
                 lemmatizer.AddWordLemmaMapping("hunt", new[] { "hunts", "hunted", "hunting" });
                 lemmatizer.AddWordLemmaMapping("hurry", new[] { "hurries", "hurried", "hurrying" });
-                lemmatizer.AddWordLemmaMapping("hurt", new[] { "hurts", "hurted", "hurting" });
+                lemmatizer.AddWordLemmaMapping("hurt", new[] { "hurts", "hurting" });
                 lemmatizer.AddWordLemmaMapping("husband", new[] { "husbands", "husbanded", "husbanding" });
                 lemmatizer.AddWordLemmaMapping("hypothesis", new[] { "hypotheses" });
 
@@ -1321,7 +1323,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("inner", new string[0]);
                 lemmatizer.AddWordLemmaMapping("innocent", new string[0]);
                 lemmatizer.AddWordLemmaMapping("innovation", new[] { "innovations" });
-                lemmatizer.AddWordLemmaMapping("input", new[] { "inputs", "inputed", "inputing" });
+                lemmatizer.AddWordLemmaMapping("input", new[] { "inputs", "inputted", "inputting" });
                 lemmatizer.AddWordLemmaMapping("inquiry", new[] { "inquiries" });
                 lemmatizer.AddWordLemmaMapping("inside", new[] { "insides" });
                 lemmatizer.AddWordLemmaMapping("insight", new[] { "insights" });
@@ -1428,16 +1430,16 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("lay", new[] { "lays", "laid", "laying" });
                 lemmatizer.AddWordLemmaMapping("layer", new[] { "layers", "layered", "layering" });
                 lemmatizer.AddWordLemmaMapping("lazy", new[] { "lazier", "laziest" });
-                lemmatizer.AddWordLemmaMapping("lead", new[] { "leads", "led", "leading" });
+                lemmatizer.AddWordLemmaMapping("lead", new[] { "leads", "led", "leaded", "leading" });
                 lemmatizer.AddWordLemmaMapping("leader", new[] { "leaders" });
                 lemmatizer.AddWordLemmaMapping("leadership", new[] { "leaderships" });
                 lemmatizer.AddWordLemmaMapping("league", new[] { "leagues", "leagued", "leaguing" });
-                lemmatizer.AddWordLemmaMapping("lean", new[] { "leans", "leant", "leaning" });
-                lemmatizer.AddWordLemmaMapping("leap", new[] { "leaps", "leapt", "leaping" });
-                lemmatizer.AddWordLemmaMapping("learn", new[] { "learns", "learnt", "learning" });
+                lemmatizer.AddWordLemmaMapping("lean", new[] { "leans", "leant", "leaned", "leaning" });
+                lemmatizer.AddWordLemmaMapping("leap", new[] { "leaps", "leapt", "leaped", "leaping" });
+                lemmatizer.AddWordLemmaMapping("learn", new[] { "learns", "learnt", "learned", "learning" });
                 lemmatizer.AddWordLemmaMapping("least", new string[0]);
                 lemmatizer.AddWordLemmaMapping("leather", new[] { "leathers", "leathered", "leathering" });
-                lemmatizer.AddWordLemmaMapping("leave", new[] { "leaves", "leaving" });
+                lemmatizer.AddWordLemmaMapping("leave", new[] { "leaves", "leaved", "leaving" });
                 lemmatizer.AddWordLemmaMapping("lecture", new[] { "lectures", "lectured", "lecturing" });
                 lemmatizer.AddWordLemmaMapping("left", new[] { "lefts" });
                 lemmatizer.AddWordLemmaMapping("leg", new[] { "legs" });
@@ -1447,17 +1449,17 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("length", new[] { "lengths" });
                 lemmatizer.AddWordLemmaMapping("less", new string[0]);
                 lemmatizer.AddWordLemmaMapping("lesson", new[] { "lessons" });
-                lemmatizer.AddWordLemmaMapping("let", new[] { "lets", "leted", "letting" });
+                lemmatizer.AddWordLemmaMapping("let", new[] { "lets", "letting" });
                 lemmatizer.AddWordLemmaMapping("letter", new[] { "letters", "lettered", "lettering" });
                 lemmatizer.AddWordLemmaMapping("level", new[] { "levels", "leveled", "levelled", "leveling", "levelling" });
                 lemmatizer.AddWordLemmaMapping("liability", new[] { "liabilities" });
                 lemmatizer.AddWordLemmaMapping("liberal", new[] { "liberals" });
                 lemmatizer.AddWordLemmaMapping("library", new[] { "libraries" });
                 lemmatizer.AddWordLemmaMapping("license", new[] { "licenses", "licensed", "licensing" });
-                lemmatizer.AddWordLemmaMapping("lie", new[] { "lies", "lain", "lying" });
+                lemmatizer.AddWordLemmaMapping("lie", new[] { "lies", "lain", "lied", "lying" });
                 lemmatizer.AddWordLemmaMapping("life", new[] { "lives" });
                 lemmatizer.AddWordLemmaMapping("lift", new[] { "lifts", "lifted", "lifting" });
-                lemmatizer.AddWordLemmaMapping("light", new[] { "lights", "lit", "lighting" });
+                lemmatizer.AddWordLemmaMapping("light", new[] { "lights", "lit", "lighted", "lighting" });
                 lemmatizer.AddWordLemmaMapping("like", new[] { "likes", "liked", "liking" });
                 lemmatizer.AddWordLemmaMapping("likely", new string[0]);
                 lemmatizer.AddWordLemmaMapping("limit", new[] { "limits", "limited", "limiting" });
@@ -1536,7 +1538,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("mathematics", new string[0]);
                 lemmatizer.AddWordLemmaMapping("matter", new[] { "matters", "mattered", "mattering" });
                 lemmatizer.AddWordLemmaMapping("mature", new[] { "matures", "matured", "maturing" });
-                lemmatizer.AddWordLemmaMapping("maximum", new[] { "maxima" });
+                lemmatizer.AddWordLemmaMapping("maximum", new[] { "maximums", "maxima" });
                 lemmatizer.AddWordLemmaMapping("may", new[] { "mays" });
                 lemmatizer.AddWordLemmaMapping("maybe", new string[0]);
                 lemmatizer.AddWordLemmaMapping("mayor", new[] { "mayors" });
@@ -1549,7 +1551,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("mechanism", new[] { "mechanisms" });
                 lemmatizer.AddWordLemmaMapping("medical", new string[0]);
                 lemmatizer.AddWordLemmaMapping("medicine", new[] { "medicines", "medicined", "medicining" });
-                lemmatizer.AddWordLemmaMapping("medium", new[] { "media" });
+                lemmatizer.AddWordLemmaMapping("medium", new[] { "mediums", "media" });
                 lemmatizer.AddWordLemmaMapping("meet", new[] { "meets", "met", "meeting" });
                 lemmatizer.AddWordLemmaMapping("member", new[] { "members" });
                 lemmatizer.AddWordLemmaMapping("membership", new[] { "memberships" });
@@ -1571,7 +1573,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("milk", new[] { "milks", "milked", "milking" });
                 lemmatizer.AddWordLemmaMapping("mind", new[] { "minds", "minded", "minding" });
                 lemmatizer.AddWordLemmaMapping("mine", new[] { "mines", "mined", "mining" });
-                lemmatizer.AddWordLemmaMapping("minimum", new[] { "minima" });
+                lemmatizer.AddWordLemmaMapping("minimum", new[] { "minimums", "minima" });
                 lemmatizer.AddWordLemmaMapping("minister", new[] { "ministers", "ministered", "ministering" });
                 lemmatizer.AddWordLemmaMapping("minor", new[] { "minors" });
                 lemmatizer.AddWordLemmaMapping("minority", new[] { "minorities" });
@@ -1665,7 +1667,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("next", new string[0]);
                 lemmatizer.AddWordLemmaMapping("nice", new string[0]);
                 lemmatizer.AddWordLemmaMapping("night", new[] { "nights" });
-                lemmatizer.AddWordLemmaMapping("no", new[] { "noes" });
+                lemmatizer.AddWordLemmaMapping("no", new[] { "noes", "nos" });
                 lemmatizer.AddWordLemmaMapping("nobody", new[] { "nobodies" });
                 lemmatizer.AddWordLemmaMapping("noise", new[] { "noises", "noised", "noising" });
                 lemmatizer.AddWordLemmaMapping("none", new string[0]);
@@ -1825,7 +1827,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("perspective", new[] { "perspectives" });
                 lemmatizer.AddWordLemmaMapping("persuade", new[] { "persuades", "persuaded", "persuading" });
                 lemmatizer.AddWordLemmaMapping("phase", new[] { "phases", "phased", "phasing" });
-                lemmatizer.AddWordLemmaMapping("phenomenon", new[] { "phenomena" });
+                lemmatizer.AddWordLemmaMapping("phenomenon", new[] { "phenomenons", "phenomena" });
                 lemmatizer.AddWordLemmaMapping("philosophy", new[] { "philosophies" });
                 lemmatizer.AddWordLemmaMapping("phone", new[] { "phones", "phoned", "phoning" });
                 lemmatizer.AddWordLemmaMapping("photo", new[] { "photos" });
@@ -1957,7 +1959,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("professor", new[] { "professors" });
                 lemmatizer.AddWordLemmaMapping("profile", new[] { "profiles", "profiled", "profiling" });
                 lemmatizer.AddWordLemmaMapping("profit", new[] { "profits", "profited", "profiting" });
-                lemmatizer.AddWordLemmaMapping("program", new[] { "programs", "programmes", "programmed", "programming" });
+                lemmatizer.AddWordLemmaMapping("program", new[] { "programs", "programmes", "programmed", "programed", "programming", "programing" });
                 lemmatizer.AddWordLemmaMapping("progress", new[] { "progresses", "progressed", "progressing" });
                 lemmatizer.AddWordLemmaMapping("project", new[] { "projects", "projected", "projecting" });
                 lemmatizer.AddWordLemmaMapping("promise", new[] { "promises", "promised", "promising" });
@@ -1977,7 +1979,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("protein", new[] { "proteins" });
                 lemmatizer.AddWordLemmaMapping("protest", new[] { "protests", "protested", "protesting" });
                 lemmatizer.AddWordLemmaMapping("proud", new string[0]);
-                lemmatizer.AddWordLemmaMapping("prove", new[] { "proves", "proven", "proving" });
+                lemmatizer.AddWordLemmaMapping("prove", new[] { "proves", "proven", "proved", "proving" });
                 lemmatizer.AddWordLemmaMapping("provide", new[] { "provides", "provided", "providing" });
                 lemmatizer.AddWordLemmaMapping("province", new[] { "provinces" });
                 lemmatizer.AddWordLemmaMapping("provision", new[] { "provisions", "provisioned", "provisioning" });
@@ -1994,7 +1996,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("purpose", new[] { "purposes", "purposed", "purposing" });
                 lemmatizer.AddWordLemmaMapping("pursue", new[] { "pursues", "pursued", "pursuing" });
                 lemmatizer.AddWordLemmaMapping("push", new[] { "pushes", "pushed", "pushing" });
-                lemmatizer.AddWordLemmaMapping("put", new[] { "puts", "puted", "putting" });
+                lemmatizer.AddWordLemmaMapping("put", new[] { "puts", "putting" });
 
                 lemmatizer.AddWordLemmaMapping("qualification", new[] { "qualifications" });
                 lemmatizer.AddWordLemmaMapping("qualify", new[] { "qualifies", "qualified", "qualifying" });
@@ -2031,10 +2033,10 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("reach", new[] { "reaches", "reached", "reaching" });
                 lemmatizer.AddWordLemmaMapping("react", new[] { "reacts", "reacted", "reacting" });
                 lemmatizer.AddWordLemmaMapping("reaction", new[] { "reactions" });
-                lemmatizer.AddWordLemmaMapping("read", new[] { "reads", "readed", "reading" });
+                lemmatizer.AddWordLemmaMapping("read", new[] { "reads", "reading" });
                 lemmatizer.AddWordLemmaMapping("reader", new[] { "readers" });
                 lemmatizer.AddWordLemmaMapping("ready", new[] { "readies", "readied", "readying", "readier", "readiest" });
-                lemmatizer.AddWordLemmaMapping("real", new string[0]);
+                lemmatizer.AddWordLemmaMapping("real", new[] { "reals" });
                 lemmatizer.AddWordLemmaMapping("reality", new[] { "realities" });
                 lemmatizer.AddWordLemmaMapping("realize", new[] { "realizes", "realized", "realizing" });
                 lemmatizer.AddWordLemmaMapping("really", new string[0]);
@@ -2152,7 +2154,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("rid", new[] { "rids", "ridded", "ridding" });
                 lemmatizer.AddWordLemmaMapping("ride", new[] { "rides", "ridden", "rode", "riding" });
                 lemmatizer.AddWordLemmaMapping("right", new[] { "rights", "righted", "righting" });
-                lemmatizer.AddWordLemmaMapping("ring", new[] { "rings", "rang", "rung", "ringing" });
+                lemmatizer.AddWordLemmaMapping("ring", new[] { "rings", "rang", "rung", "ringed", "ringing" });
                 lemmatizer.AddWordLemmaMapping("rise", new[] { "rises", "risen", "rose", "rising" });
                 lemmatizer.AddWordLemmaMapping("risk", new[] { "risks", "risked", "risking" });
                 lemmatizer.AddWordLemmaMapping("rival", new[] { "rivals", "rivaled", "rivalled", "rivaling", "rivalling" });
@@ -2247,7 +2249,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("server", new[] { "servers" });
                 lemmatizer.AddWordLemmaMapping("service", new[] { "services", "serviced", "servicing" });
                 lemmatizer.AddWordLemmaMapping("session", new[] { "sessions" });
-                lemmatizer.AddWordLemmaMapping("set", new[] { "sets", "seted", "setting" });
+                lemmatizer.AddWordLemmaMapping("set", new[] { "sets", "setting" });
                 lemmatizer.AddWordLemmaMapping("settle", new[] { "settles", "settled", "settling" });
                 lemmatizer.AddWordLemmaMapping("settlement", new[] { "settlements" });
                 lemmatizer.AddWordLemmaMapping("several", new string[0]);
@@ -2263,7 +2265,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("shareholder", new[] { "shareholders" });
                 lemmatizer.AddWordLemmaMapping("sharp", new string[0]);
                 lemmatizer.AddWordLemmaMapping("she", new string[0]);
-                lemmatizer.AddWordLemmaMapping("sheep", new[] { "sheeps" });
+                lemmatizer.AddWordLemmaMapping("sheep", new string[0]);
                 lemmatizer.AddWordLemmaMapping("sheet", new[] { "sheets", "sheeted", "sheeting" });
                 lemmatizer.AddWordLemmaMapping("shelf", new[] { "shelves" });
                 lemmatizer.AddWordLemmaMapping("shell", new[] { "shells", "shelled", "shelling" });
@@ -2273,7 +2275,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("ship", new[] { "ships", "shipped", "shipping" });
                 lemmatizer.AddWordLemmaMapping("shirt", new[] { "shirts", "shirted", "shirting" });
                 lemmatizer.AddWordLemmaMapping("shock", new[] { "shocks", "shocked", "shocking" });
-                lemmatizer.AddWordLemmaMapping("shoe", new[] { "shoes", "shod", "shoeing" });
+                lemmatizer.AddWordLemmaMapping("shoe", new[] { "shoes", "shod", "shoed", "shoeing" });
                 lemmatizer.AddWordLemmaMapping("shoot", new[] { "shoots", "shooting" });
                 lemmatizer.AddWordLemmaMapping("shop", new[] { "shops", "shopped", "shopping" });
                 lemmatizer.AddWordLemmaMapping("shore", new[] { "shores", "shored", "shoring" });
@@ -2282,7 +2284,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("should", new string[0]);
                 lemmatizer.AddWordLemmaMapping("shoulder", new[] { "shoulders", "shouldered", "shouldering" });
                 lemmatizer.AddWordLemmaMapping("shout", new[] { "shouts", "shouted", "shouting" });
-                lemmatizer.AddWordLemmaMapping("show", new[] { "shows", "shown", "showing" });
+                lemmatizer.AddWordLemmaMapping("show", new[] { "shows", "shown", "showed", "showing" });
                 lemmatizer.AddWordLemmaMapping("shower", new[] { "showers", "showered", "showering" });
                 lemmatizer.AddWordLemmaMapping("shut", new[] { "shuts", "shuted", "shutting" });
                 lemmatizer.AddWordLemmaMapping("sick", new[] { "sicks", "sicked", "sicking" });
@@ -2331,7 +2333,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("slowly", new string[0]);
                 lemmatizer.AddWordLemmaMapping("small", new[] { "smalls" });
                 lemmatizer.AddWordLemmaMapping("smart", new[] { "smarts", "smarted", "smarting" });
-                lemmatizer.AddWordLemmaMapping("smell", new[] { "smells", "smelt", "smelling" });
+                lemmatizer.AddWordLemmaMapping("smell", new[] { "smells", "smelt", "smelled", "smelling" });
                 lemmatizer.AddWordLemmaMapping("smile", new[] { "smiles", "smiled", "smiling" });
                 lemmatizer.AddWordLemmaMapping("smoke", new[] { "smokes", "smoked", "smoking" });
                 lemmatizer.AddWordLemmaMapping("smooth", new[] { "smooths", "smoothed", "smoothing" });
@@ -2377,16 +2379,16 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("specifically", new string[0]);
                 lemmatizer.AddWordLemmaMapping("specify", new[] { "specifies", "specified", "specifying" });
                 lemmatizer.AddWordLemmaMapping("speech", new[] { "speeches" });
-                lemmatizer.AddWordLemmaMapping("speed", new[] { "speeds", "sped", "speeding" });
-                lemmatizer.AddWordLemmaMapping("spell", new[] { "spells", "spelt", "spelling" });
+                lemmatizer.AddWordLemmaMapping("speed", new[] { "speeds", "sped", "speeded", "speeding" });
+                lemmatizer.AddWordLemmaMapping("spell", new[] { "spells", "spelt", "spelled", "spelling" });
                 lemmatizer.AddWordLemmaMapping("spend", new[] { "spends", "spent", "spending" });
                 lemmatizer.AddWordLemmaMapping("spin", new[] { "spins", "spun", "spinning" });
                 lemmatizer.AddWordLemmaMapping("spirit", new[] { "spirits", "spirited", "spiriting" });
-                lemmatizer.AddWordLemmaMapping("split", new[] { "splits", "splited", "splitting" });
+                lemmatizer.AddWordLemmaMapping("split", new[] { "splits", "splitting" });
                 lemmatizer.AddWordLemmaMapping("sponsor", new[] { "sponsors", "sponsored", "sponsoring" });
                 lemmatizer.AddWordLemmaMapping("sport", new[] { "sports", "sported", "sporting" });
                 lemmatizer.AddWordLemmaMapping("spot", new[] { "spots", "spotted", "spotting" });
-                lemmatizer.AddWordLemmaMapping("spread", new[] { "spreads", "spreaded", "spreading" });
+                lemmatizer.AddWordLemmaMapping("spread", new[] { "spreads", "spreading" });
                 lemmatizer.AddWordLemmaMapping("spring", new[] { "springs", "sprang", "sprung", "springing" });
                 lemmatizer.AddWordLemmaMapping("square", new[] { "squares", "squared", "squaring" });
                 lemmatizer.AddWordLemmaMapping("stability", new[] { "stabilities" });
@@ -2418,7 +2420,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("stimulate", new[] { "stimulates", "stimulated", "stimulating" });
                 lemmatizer.AddWordLemmaMapping("stir", new[] { "stirs", "stirred", "stirring" });
                 lemmatizer.AddWordLemmaMapping("stock", new[] { "stocks", "stocked", "stocking" });
-                lemmatizer.AddWordLemmaMapping("stomach", new[] { "stomaches", "stomached", "stomaching" });
+                lemmatizer.AddWordLemmaMapping("stomach", new[] { "stomachs", "stomached", "stomaching" });
                 lemmatizer.AddWordLemmaMapping("stone", new[] { "stones", "stoned", "stoning" });
                 lemmatizer.AddWordLemmaMapping("stop", new[] { "stops", "stopped", "stopping" });
                 lemmatizer.AddWordLemmaMapping("storage", new[] { "storages" });
@@ -2438,7 +2440,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("stretch", new[] { "stretches", "stretched", "stretching" });
                 lemmatizer.AddWordLemmaMapping("strict", new string[0]);
                 lemmatizer.AddWordLemmaMapping("strike", new[] { "strikes", "struck", "striking" });
-                lemmatizer.AddWordLemmaMapping("string", new[] { "strings", "strung", "stringing" });
+                lemmatizer.AddWordLemmaMapping("string", new[] { "strings", "strung", "stringed", "stringing" });
                 lemmatizer.AddWordLemmaMapping("strip", new[] { "strips", "stripped", "stripping" });
                 lemmatizer.AddWordLemmaMapping("stroke", new[] { "strokes", "stroked", "stroking" });
                 lemmatizer.AddWordLemmaMapping("strong", new[] { "stronger", "strongest" });
@@ -2522,12 +2524,12 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("task", new[] { "tasks", "tasked", "tasking" });
                 lemmatizer.AddWordLemmaMapping("taste", new[] { "tastes", "tasted", "tasting" });
                 lemmatizer.AddWordLemmaMapping("tax", new[] { "taxes", "taxed", "taxing" });
-                lemmatizer.AddWordLemmaMapping("taxi", new[] { "taxies", "taxis", "taxied", "taxying" });
+                lemmatizer.AddWordLemmaMapping("taxi", new[] { "taxies", "taxis", "taxied", "taxying", "taxiing" });
                 lemmatizer.AddWordLemmaMapping("tea", new[] { "teas" });
                 lemmatizer.AddWordLemmaMapping("teach", new[] { "teaches", "taught", "teaching" });
                 lemmatizer.AddWordLemmaMapping("teacher", new[] { "teachers" });
                 lemmatizer.AddWordLemmaMapping("team", new[] { "teams", "teamed", "teaming" });
-                lemmatizer.AddWordLemmaMapping("tear", new[] { "tears", "tore", "torn", "tearing" });
+                lemmatizer.AddWordLemmaMapping("tear", new[] { "tears", "tore", "torn", "teared", "tearing" });
                 lemmatizer.AddWordLemmaMapping("technical", new string[0]);
                 lemmatizer.AddWordLemmaMapping("technique", new[] { "techniques" });
                 lemmatizer.AddWordLemmaMapping("technology", new[] { "technologies" });
@@ -2578,7 +2580,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("throw", new[] { "throws", "threw", "thrown", "throwing" });
                 lemmatizer.AddWordLemmaMapping("thus", new string[0]);
                 lemmatizer.AddWordLemmaMapping("ticket", new[] { "tickets", "ticketed", "ticketing" });
-                lemmatizer.AddWordLemmaMapping("tie", new[] { "ties", "tied", "tying" });
+                lemmatizer.AddWordLemmaMapping("tie", new[] { "ties", "tied", "tying", "tieing" });
                 lemmatizer.AddWordLemmaMapping("tight", new string[0]);
                 lemmatizer.AddWordLemmaMapping("till", new[] { "tills", "tilled", "tilling" });
                 lemmatizer.AddWordLemmaMapping("time", new[] { "times", "timed", "timing" });
@@ -2684,7 +2686,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("update", new[] { "updates", "updated", "updating" });
                 lemmatizer.AddWordLemmaMapping("upon", new string[0]);
                 lemmatizer.AddWordLemmaMapping("upper", new string[0]);
-                lemmatizer.AddWordLemmaMapping("upset", new[] { "upsets", "upseted", "upsetting" });
+                lemmatizer.AddWordLemmaMapping("upset", new[] { "upsets", "upsetting" });
                 lemmatizer.AddWordLemmaMapping("urban", new string[0]);
                 lemmatizer.AddWordLemmaMapping("urge", new[] { "urges", "urged", "urging" });
                 lemmatizer.AddWordLemmaMapping("use", new[] { "uses", "used", "using" });
@@ -2738,7 +2740,7 @@ namespace BriviVel.ClassLib.Lemmatization
 
                 lemmatizer.AddWordLemmaMapping("wage", new[] { "wages", "waged", "waging" });
                 lemmatizer.AddWordLemmaMapping("wait", new[] { "waits", "waited", "waiting" });
-                lemmatizer.AddWordLemmaMapping("wake", new[] { "wakes", "woke", "woken", "waking" });
+                lemmatizer.AddWordLemmaMapping("wake", new[] { "wakes", "woke", "woken", "waked", "waking" });
                 lemmatizer.AddWordLemmaMapping("walk", new[] { "walks", "walked", "walking" });
                 lemmatizer.AddWordLemmaMapping("wall", new[] { "walls", "walled", "walling" });
                 lemmatizer.AddWordLemmaMapping("wander", new[] { "wanders", "wandered", "wandering" });
@@ -2797,7 +2799,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("wild", new string[0]);
                 lemmatizer.AddWordLemmaMapping("will", new[] { "wills", "willed", "willing" });
                 lemmatizer.AddWordLemmaMapping("win", new[] { "wins", "won", "winning" });
-                lemmatizer.AddWordLemmaMapping("wind", new[] { "winds", "winding" });
+                lemmatizer.AddWordLemmaMapping("wind", new[] { "winds", "winded", "winding" });
                 lemmatizer.AddWordLemmaMapping("window", new[] { "windows" });
                 lemmatizer.AddWordLemmaMapping("wine", new[] { "wines", "wined", "wining" });
                 lemmatizer.AddWordLemmaMapping("wing", new[] { "wings", "winged", "winging" });
@@ -2818,7 +2820,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("wood", new[] { "woods" });
                 lemmatizer.AddWordLemmaMapping("wooden", new string[0]);
                 lemmatizer.AddWordLemmaMapping("word", new[] { "words", "worded", "wording" });
-                lemmatizer.AddWordLemmaMapping("work", new[] { "works", "wrought", "working" });
+                lemmatizer.AddWordLemmaMapping("work", new[] { "works", "wrought", "worked", "working" });
                 lemmatizer.AddWordLemmaMapping("worker", new[] { "workers" });
                 lemmatizer.AddWordLemmaMapping("world", new[] { "worlds" });
                 lemmatizer.AddWordLemmaMapping("worry", new[] { "worries", "worried", "worrying" });
