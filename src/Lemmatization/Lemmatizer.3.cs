@@ -394,7 +394,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("donor", "donors");
                 lemmatizer.AddWordLemmaMapping("dose", "doses", "dosed", "dosing", "dosings");
                 lemmatizer.AddWordLemmaMapping("drain", "drains", "drained", "draining", "drainings");
-                lemmatizer.AddWordLemmaMapping("drift", "drifts", "drifted", "drifting", "driftin");
+                lemmatizer.AddWordLemmaMapping("drift", "drifts", "drifted", "drifting", "driftings");
                 lemmatizer.AddWordLemmaMapping("duration", "durations");
                 // "dyeing" keeps the e, which separates it from "dying", the -ing form of "die".
                 // "dyed" drops the extra e, as the -ed form does for most verbs ending in e.
@@ -490,7 +490,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 // "forums" and "fora" are both listed, again with the -um to -a swap.
                 lemmatizer.AddWordLemmaMapping("forum", "forums", "fora");
                 lemmatizer.AddWordLemmaMapping("fossil", "fossils");
-                lemmatizer.AddWordLemmaMapping("founds", "founded", "founding", "foundings");
+                lemmatizer.AddWordLemmaMapping("found", "founds", "founded", "founding", "foundings");
                 lemmatizer.AddWordLemmaMapping("fraction", "fractions");
                 lemmatizer.AddWordLemmaMapping("fracture", "fractures", "fractured", "fracturing", "fracturings");
                 lemmatizer.AddWordLemmaMapping("freely", Array.Empty<string>());

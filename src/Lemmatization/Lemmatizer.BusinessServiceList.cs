@@ -60,7 +60,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("actively");
                 lemmatizer.AddWordLemmaMapping("activist", "activists");
                 lemmatizer.AddWordLemmaMapping("adequately");
-                lemmatizer.AddWordLemmaMapping("adhere", "adheres", "adhered", "adhering", "adhereing", "adhereings");
+                lemmatizer.AddWordLemmaMapping("adhere", "adheres", "adhered", "adhering", "adherings");
                 lemmatizer.AddWordLemmaMapping("administer", "administers", "administered", "administering", "administerings");
                 lemmatizer.AddWordLemmaMapping("administrative");
                 lemmatizer.AddWordLemmaMapping("administrator", "administrators");
@@ -652,7 +652,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("downward");
                 lemmatizer.AddWordLemmaMapping("drain", "drains", "drained", "draining", "drainings");
                 lemmatizer.AddWordLemmaMapping("drawback", "drawbacks");
-                lemmatizer.AddWordLemmaMapping("drift", "drifts", "drifted", "drifting", "driftin");
+                lemmatizer.AddWordLemmaMapping("drift", "drifts", "drifted", "drifting", "driftings");
                 lemmatizer.AddWordLemmaMapping("drill", "drills", "drilled", "drilling", "drillings");
                 lemmatizer.AddWordLemmaMapping("dual", "duals");
                 // "dub" doubles its final "b" in the past and "-ing" forms.
@@ -1374,7 +1374,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("portray", "portrays", "portrayed", "portraying", "portrayings");
                 lemmatizer.AddWordLemmaMapping("positively");
                 lemmatizer.AddWordLemmaMapping("poster", "posters");
-                lemmatizer.AddWordLemmaMapping("postpone", "postpones", "postponed", "postponing", "postpon");
+                lemmatizer.AddWordLemmaMapping("postpone", "postpones", "postponed", "postponing", "postponings");
                 lemmatizer.AddWordLemmaMapping("practitioner", "practitioners");
                 lemmatizer.AddWordLemmaMapping("pre");
                 lemmatizer.AddWordLemmaMapping("precede", "precedes", "preceded", "preceding", "precedings");
@@ -1435,7 +1435,7 @@ namespace BriviVel.ClassLib.Lemmatization
                 lemmatizer.AddWordLemmaMapping("prosecution", "prosecutions");
                 lemmatizer.AddWordLemmaMapping("prosecutor", "prosecutors");
                 lemmatizer.AddWordLemmaMapping("prospective");
-                lemmatizer.AddWordLemmaMapping("prospectus", "prospectuse");
+                lemmatizer.AddWordLemmaMapping("prospectus", "prospectuses");
                 lemmatizer.AddWordLemmaMapping("prosper", "prospers", "prospered", "prospering", "prosperings");
                 lemmatizer.AddWordLemmaMapping("prosperity", "prosperities");
                 lemmatizer.AddWordLemmaMapping("prosperous");

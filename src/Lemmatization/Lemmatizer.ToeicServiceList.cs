@@ -49,7 +49,7 @@ public partial class Lemmatizer
             lemmatizer.AddWordLemmaMapping("actress", "actresses");
             lemmatizer.AddWordLemmaMapping("adapter", "adapters");
             lemmatizer.AddWordLemmaMapping("additionally");
-            lemmatizer.AddWordLemmaMapping("adhere", "adheres", "adhered", "adhering", "adhereing", "adhereings");
+            lemmatizer.AddWordLemmaMapping("adhere", "adheres", "adhered", "adhering", "adherings");
             lemmatizer.AddWordLemmaMapping("adjacent", "adjacents");
             lemmatizer.AddWordLemmaMapping("administer", "administers", "administered", "administering", "administerings");
             lemmatizer.AddWordLemmaMapping("administrative");
@@ -765,13 +765,13 @@ public partial class Lemmatizer
             lemmatizer.AddWordLemmaMapping("jewelry", "jewellery", "jewelery");
             lemmatizer.AddWordLemmaMapping("jog", "jogs", "jogged", "jogging", "joggings");
             lemmatizer.AddWordLemmaMapping("journalism");
-            lemmatizer.AddWordLemmaMapping("juice", "juices", "juiced", "juiceing", "juiceings");
+            lemmatizer.AddWordLemmaMapping("juice", "juices", "juiced", "juicing", "juicings");
             lemmatizer.AddWordLemmaMapping("junior", "juniors");
             lemmatizer.AddWordLemmaMapping("junk", "junks", "junked", "junking", "junkings");
             lemmatizer.AddWordLemmaMapping("keyboard", "keyboards", "keyboarded", "keyboarding", "keyboardings");
             lemmatizer.AddWordLemmaMapping("kilogram", "kilograms");
             lemmatizer.AddWordLemmaMapping("kilometer", "kilometers", "kilometres", "kilometre");
-            lemmatizer.AddWordLemmaMapping("kit", "kits", "kitted", "kiting", "kitings");
+            lemmatizer.AddWordLemmaMapping("kit", "kits", "kitted", "kitting", "kittings");
             lemmatizer.AddWordLemmaMapping("knowledgeable", "knowledgeables");
             lemmatizer.AddWordLemmaMapping("lab", "labs");
             lemmatizer.AddWordLemmaMapping("ladder", "ladders", "laddered", "laddering", "ladderings");

@@ -11,6 +11,7 @@ namespace BriviVel.ClassLib.Tests
         [InlineData("sought", "seek")]
         [InlineData("crises", "crisis")]
         [InlineData("went", "go")]
+        [InlineData("foundings", "found")]
         public void ReducesFormToLemma(string word, string lemma)
         {
             Assert.Equal(new[] { lemma }, Lemmatizer.Instance[word]);
