@@ -6,9 +6,9 @@ namespace BriviVel.ClassLib.Lemmatization {
 
 		public void AddWordLemmaMapping(string lemma, params string[] words) {
 			// The lemma maps to itself, so ContainsWord is true for base forms too.
-			p(lemma, lemma);
+			AddLemmaToWord(lemma, lemma);
 			foreach (string s in words) {
-				p(lemma, s);
+				AddLemmaToWord(lemma, s);
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace BriviVel.ClassLib.Lemmatization {
 
 		public static readonly Lemmatizer Instance = new Lemmatizer();
 
-		private void p(string lemma, string word) {
+		private void AddLemmaToWord(string lemma, string word) {
 			if (!wordLemmaMappings.ContainsKey(word)) {
 				wordLemmaMappings[word] = new HashSet<string>();
 			}
