@@ -131,7 +131,7 @@ namespace BriviVel.ClassLib
 				lemmaInfos.Add(lemmaInfo);
 			}
 
-			// Highest count first, ties broken by ordinal-culture string order of Word, so output
+			// Highest count first, ties broken by current-culture string order of Word, so output
 			// is stable across runs.
 			result.LemmaInfos = lemmaInfos.OrderByDescending(q => q.Count).ThenBy(q => q.Word).ToArray();
 
